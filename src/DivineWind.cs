@@ -1,0 +1,35 @@
+using UnityEngine;
+using UnboundLib;
+using UnboundLib.Cards;
+
+namespace ObraVel.Cards
+{
+    class DivineWind : BrohCard
+    {
+        protected override string Title => "Divine Wind";
+        protected override string Description => "The wind is behind him. So is everyone else, a long way back, watching. [ApolloKamikaze only]";
+        /// <summary>
+        /// This rarity name carries a BROH_ prefix, unlike the plain "Legendary" on other cards,
+        /// and must be spelled exactly.
+        /// </summary>
+        protected override string CustomRarity => "BROH_Epic";
+        protected override string ClassTitle => "ApolloKamikaze";
+        protected override CardThemeColor.CardThemeColorType Theme => CardThemeColor.CardThemeColorType.DestructiveRed;
+        protected override CardInfoStat[] Stats => new CardInfoStat[]
+        {
+            Good("Movement Speed", "+80%"),
+            Good("Bullet Speed", "+100%"),
+            Bad("Health", "-40%"),
+        };
+
+        public override void SetupCard(CardInfo cardInfo, Gun gun, ApplyCardStats cardStats, CharacterStatModifiers statModifiers, Block block)
+        {
+            // 1.8 is the +80% movement speed shown.
+            statModifiers.movementSpeed = 1.8f;
+            // 2 doubles bullet speed, the +100% shown.
+            gun.projectileSpeed = 2f;
+            // 0.6 is the -40% health shown.
+            statModifiers.health = 0.6f;
+        }
+    }
+}
