@@ -31,7 +31,6 @@ namespace ObraVel.Cards
             gun.knockback = 3f;
             // Listed as -33% attack speed: 1 / 1.5 ≈ 0.67 of the old rate.
             gun.attackSpeed = 1.5f;
-            // With no base game card named "Homing", this is empty and the bullet gets no effect.
             gun.objectsToSpawn = BulletEffects.From("Homing");
         }
     }

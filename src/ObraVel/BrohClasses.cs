@@ -36,9 +36,9 @@ namespace ObraVel
         /// Builds a custom card. A card that requires a class is put in that class's
         /// category as well as its own.
         /// </summary>
-        public static void Build<T>(string requires = null) where T : CustomCard
+        public static void Build<T>(string classTitle = null) where T : CustomCard
         {
-            if (requires == null)
+            if (classTitle == null)
             {
                 CustomCard.BuildCard<T>();
                 return;
@@ -46,7 +46,7 @@ namespace ObraVel
             // Appends to the card's existing categories rather than replacing them; null counts as
             // none.
             CustomCard.BuildCard<T>(card => card.categories =
-                (card.categories ?? new CardCategory[0]).Concat(new[] { CategoryFor(requires) }).ToArray());
+                (card.categories ?? new CardCategory[0]).Concat(new[] { CategoryFor(classTitle) }).ToArray());
         }
 
         /// <summary>
