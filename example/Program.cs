@@ -31,6 +31,7 @@ var plugin = new GameObject("BepInEx_Manager").AddComponent<ObraVel.ObraVel>();
 plugin.gameObject.SendMessage("Start");
 Console.WriteLine($"{BuiltCards.All.Count} cards built.");
 
+var fresh = new GameObject("Fresh", typeof(Gun), typeof(CharacterStatModifiers), typeof(Block));
 GameModeManager.TriggerHook(GameModeHooks.HookGameStart);
 foreach (string title in args)
 {
@@ -60,7 +61,6 @@ foreach (string title in args)
         Console.WriteLine($"  {(stat.positive ? "good" : "bad ")} {stat.stat} {stat.amount}");
     }
     // Each field that the card sets away from a fresh component's value.
-    var fresh = new GameObject("Fresh", typeof(Gun), typeof(CharacterStatModifiers), typeof(Block));
     foreach (Type type in new[] { typeof(Gun), typeof(CharacterStatModifiers), typeof(Block) })
     {
         foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => f.Name != "objectsToSpawn"))
