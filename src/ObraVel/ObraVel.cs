@@ -29,8 +29,8 @@ namespace ObraVel
         // Our custom rarities, under the names Rarity Lib knows them by.
         public const string Epic = "BROH_Epic";
         /// <summary>
-        /// Added in Awake below like its neighbours, but under the plain name its cards spell,
-        /// without the BROH_ prefix.
+        /// Not added in Awake below, unlike its neighbours, so it only resolves if Rarity Lib
+        /// already knows a rarity by exactly this name.
         /// </summary>
         public const string Legendary = "Legendary";
         public const string Mythic = "BROH_Mythic";
@@ -49,11 +49,10 @@ namespace ObraVel
             // anything else is set up.
             new Harmony(ModId).PatchAll();
 
-            // Epic is rare, Legendary rarer, Mythic rarer still, and God Tier the rarest of all.
+            // Epic is rare, Mythic rarer still, and God Tier the rarest of all.
             RarityUtils.AddRarity(Epic,   0.05f,  new Color(0.65f, 0.25f, 0.95f), new Color(0.35f, 0.12f, 0.50f));
-            // Weights relative to Epic's 0.05: Legendary is half as likely, Mythic about a quarter
-            // (0.012 / 0.05 = 0.24), God Tier a tenth.
-            RarityUtils.AddRarity(Legendary, 0.025f, new Color(1f, 0.60f, 0.10f), new Color(0.50f, 0.30f, 0.05f));
+            // Weights relative to Epic's 0.05: Mythic is about a quarter as likely (0.012 / 0.05 =
+            // 0.24), God Tier a tenth.
             RarityUtils.AddRarity(Mythic, 0.012f, new Color(1f, 0.20f, 0.15f),    new Color(0.50f, 0.10f, 0.08f));
             RarityUtils.AddRarity(GodTier, 0.005f, new Color(1f, 0.97f, 0.75f),   new Color(0.60f, 0.55f, 0.35f));
         }

@@ -9,7 +9,8 @@ namespace RarityLib.Utils
     {
         static readonly ManualLogSource log = new ManualLogSource("RarityLib");
 
-        static readonly List<string> names = new List<string> { "Common", "Uncommon", "Rare" };
+        // Legendary is the library's own: it registers it when it loads, before any plug-in.
+        static readonly List<string> names = new List<string> { "Common", "Uncommon", "Rare", "Legendary" };
 
         /// <summary>Makes a new rarity value past the game's three. Weights and colours are kept by the game's draw, which is not here.</summary>
         public static void AddRarity(string name, float relativeRarity, Color color, Color colorOff)
