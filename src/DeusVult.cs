@@ -19,7 +19,7 @@ namespace ObraVel.Cards
             Good("Damage", "+80%"),
             Good("Health", "+50%"),
             Good("Knockback", "+100%"),
-            Bad("Attack Speed", "-25%"),
+            Bad("Attack Speed", "-23%"),
         };
 
         public override void SetupCard(CardInfo cardInfo, Gun gun, ApplyCardStats cardStats, CharacterStatModifiers statModifiers, Block block)

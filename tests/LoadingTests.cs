@@ -62,5 +62,20 @@ namespace ObraVel.Tests
             // ApolloBagel: Good("Health", "+50%"), Bad("Movement Speed", "-10%").
             Assert.Equal(new[] { true, false }, Card("ApolloBagel").stats.Select(s => s.positive));
         }
+
+        [Fact]
+        public void EachAttackSpeedLineShowsTheFireRateItsDelayLeaves()
+        {
+            // attackSpeed scales the delay between shots, so the rate changes by 1 / attackSpeed - 1;
+            // the text may round or cut that to a whole percent.
+            foreach (CardInfo card in BuiltCards.All)
+            {
+                foreach (CardInfoStat line in card.stats.Where(s => s.stat == "Attack Speed"))
+                {
+                    float shown = float.Parse(line.amount.TrimEnd('%'));
+                    Assert.InRange(100f / card.GetComponent<Gun>().attackSpeed - 100f - shown, -1f, 1f);
+                }
+            }
+        }
     }
 }
