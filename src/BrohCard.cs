@@ -1,4 +1,3 @@
-using ModdingUtils.Utils;
 using RarityLib.Utils;
 using UnityEngine;
 

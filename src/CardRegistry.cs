@@ -1,9 +1,3 @@
-using BepInEx;
-using UnboundLib;
-using UnityEngine;
-using HarmonyLib;
-using ObraVel.Cards;
-
 namespace ObraVel.Cards
 {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using CardChoiceSpawnUniqueCardPatch.CustomCategories;
 using ModdingUtils.Extensions;
-using UnboundLib;
 using UnboundLib.Cards;
 using UnboundLib.GameModes;
 
@@ -26,7 +25,7 @@ namespace ObraVel
         {
             if (!categories.TryGetValue(classTitle, out CardCategory category))
             {
-                category = CardChoiceSpawnUniqueCardPatch.CustomCategories.CustomCardCategories.instance.CardCategory("BROH_Class_" + classTitle);
+                category = CustomCardCategories.instance.CardCategory("BROH_Class_" + classTitle);
                 categories[classTitle] = category;
             }
             return category;

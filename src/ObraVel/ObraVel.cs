@@ -1,15 +1,9 @@
-using System;
 using BepInEx;
-using CardChoiceSpawnUniqueCardPatch.CustomCategories;
 using ObraVel.Cards;
-using ModdingUtils.Extensions;
-using UnboundLib;
-using UnboundLib.Cards;
 using UnboundLib.GameModes;
 using RarityLib.Utils;
 using UnityEngine;
 using HarmonyLib;
-using System.Reflection.Emit;
 
 namespace ObraVel
 {
