@@ -30,7 +30,7 @@ namespace ObraVel.Cards
             statModifiers.respawns = 1;
             // The assignment replaces whatever the template held, so this card spawns exactly the
             // listed effect. The effect is referred to by name, so spelling matters.
-            gun.objectsToSpawn = BulletEffects.From(new[] { "Explosive bullet" });
+            gun.objectsToSpawn = BulletEffects.From("Explosive bullet");
         }
     }
 }

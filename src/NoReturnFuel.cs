@@ -28,7 +28,7 @@ namespace ObraVel.Cards
             statModifiers.health = 0.25f;
             gun.reloadTime = 1.5f;
             // Replaces the template's spawn list rather than adding to it.
-            gun.objectsToSpawn = BulletEffects.From(new[] { "Explosive bullet" });
+            gun.objectsToSpawn = BulletEffects.From("Explosive bullet");
         }
     }
 }

@@ -30,7 +30,7 @@ namespace ObraVel.Cards
             gun.projectileColor = new Color(0.4f, 1.0f, 0.2f);
             // Both effects go in one array because this assignment replaces the spawn list. A
             // second assignment would drop the first.
-            gun.objectsToSpawn = BulletEffects.From(new[] { "Poison bullets", "Toxic cloud" });
+            gun.objectsToSpawn = BulletEffects.From("Poison bullets", "Toxic cloud");
         }
     }
 }
