@@ -10,7 +10,7 @@ namespace ObraVel.Cards
         /// The rarity is set by name through RarityLib, so the Rarity override is ignored here, and
         /// the name must match a registered rarity.
         /// </summary>
-        protected override string CustomRarity => "BROH_Epic";
+        protected override string CustomRarity => ObraVel.Epic;
         protected override string ClassTitle => "Obravel J(ew). Butler GOD";
         protected override CardThemeColor.CardThemeColorType Theme => CardThemeColor.CardThemeColorType.FirepowerYellow;
 

@@ -6,7 +6,7 @@ namespace ObraVel.Cards
     {
         protected override string Title => "Blackout";
         protected override string Description => "Feels nothing, remembers nothing, wakes up in a different city. [ApolloHammer only]";
-        protected override string CustomRarity => "BROH_Epic";
+        protected override string CustomRarity => ObraVel.Epic;
         protected override string ClassTitle => "ApolloHammer";
         protected override CardThemeColor.CardThemeColorType Theme => CardThemeColor.CardThemeColorType.FirepowerYellow;
 

@@ -6,7 +6,7 @@ namespace ObraVel.Cards
     {
         protected override string Title => "Blade Shark";
         protected override string Description => "Hustles his classmates at cards between lessons. Always has the right one when it counts. [ApolloBrust only]";
-        protected override string CustomRarity => "BROH_Epic";
+        protected override string CustomRarity => ObraVel.Epic;
         protected override string ClassTitle => "ApolloBrust";
         protected override CardThemeColor.CardThemeColorType Theme => CardThemeColor.CardThemeColorType.EvilPurple;
 

@@ -6,7 +6,7 @@ namespace ObraVel.Cards
     {
         protected override string Title => "Body Count";
         protected override string Description => "The number is already high, and it is about to include you. [ApolloSlutz only]";
-        protected override string CustomRarity => "BROH_Epic";
+        protected override string CustomRarity => ObraVel.Epic;
         protected override string ClassTitle => "ApolloSlutz";
         protected override CardThemeColor.CardThemeColorType Theme => CardThemeColor.CardThemeColorType.EvilPurple;
 

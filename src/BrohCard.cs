@@ -41,7 +41,7 @@ namespace ObraVel.Cards
             : Rarity;
         protected override CardThemeColor.CardThemeColorType GetTheme() => Theme;
         protected override CardInfoStat[] GetStats() => Stats;
-        public override string GetModName() => "BROH";
+        public override string GetModName() => ObraVel.ModInitials;
         /// <summary>
         /// Art is keyed on Title and ClassTitle, so renaming a card changes its art lookup.
         /// </summary>

@@ -6,7 +6,7 @@ namespace ObraVel.Cards
     {
         protected override string Title => "300,000 Miles";
         protected override string Description => "No oil change since 2011. Will still outlast your marriage. [MegaSuperGayFaggotGayToyotabroh only]";
-        protected override string CustomRarity => "BROH_Epic";
+        protected override string CustomRarity => ObraVel.Epic;
         protected override string ClassTitle => "MegaSuperGayFaggotGayToyotabroh";
         protected override CardThemeColor.CardThemeColorType Theme => CardThemeColor.CardThemeColorType.MagicPink;
 

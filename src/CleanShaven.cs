@@ -9,10 +9,9 @@ namespace ObraVel.Cards
         protected override string Title => "Clean Shaven";
         protected override string Description => "He did it. He looks twelve. Nothing left to slow him down, including dignity. [ObraVel only]";
         /// <summary>
-        /// Uses a rarity named by string instead of the built-in CardInfo.Rarity. The name must be
-        /// spelled exactly like the rarity it refers to.
+        /// Uses a rarity named by string instead of the built-in CardInfo.Rarity.
         /// </summary>
-        protected override string CustomRarity => "Legendary";
+        protected override string CustomRarity => ObraVel.Legendary;
         protected override string ClassTitle => "ObraVel";
         protected override CardThemeColor.CardThemeColorType Theme => CardThemeColor.CardThemeColorType.FirepowerYellow;
         protected override CardInfoStat[] Stats => new CardInfoStat[]

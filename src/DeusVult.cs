@@ -11,7 +11,7 @@ namespace ObraVel.Cards
         /// <summary>
         /// String-named rarity instead of the CardInfo.Rarity enum.
         /// </summary>
-        protected override string CustomRarity => "Legendary";
+        protected override string CustomRarity => ObraVel.Legendary;
         protected override string ClassTitle => "ApolloKnight";
         protected override CardThemeColor.CardThemeColorType Theme => CardThemeColor.CardThemeColorType.DefensiveBlue;
         protected override CardInfoStat[] Stats => new CardInfoStat[]

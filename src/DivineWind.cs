@@ -9,10 +9,9 @@ namespace ObraVel.Cards
         protected override string Title => "Divine Wind";
         protected override string Description => "The wind is behind him. So is everyone else, a long way back, watching. [ApolloKamikaze only]";
         /// <summary>
-        /// This rarity name carries a BROH_ prefix, unlike the plain "Legendary" on other cards,
-        /// and must be spelled exactly.
+        /// One of the mod's own rarities, unlike the plain Legendary on other cards.
         /// </summary>
-        protected override string CustomRarity => "BROH_Epic";
+        protected override string CustomRarity => ObraVel.Epic;
         protected override string ClassTitle => "ApolloKamikaze";
         protected override CardThemeColor.CardThemeColorType Theme => CardThemeColor.CardThemeColorType.DestructiveRed;
         protected override CardInfoStat[] Stats => new CardInfoStat[]

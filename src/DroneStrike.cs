@@ -8,7 +8,7 @@ namespace ObraVel.Cards
     {
         protected override string Title => "Drone Strike";
         protected override string Description => "You won't hear it. You won't see it. There will be a press conference. [ApolloObama only]";
-        protected override string CustomRarity => "Legendary";
+        protected override string CustomRarity => ObraVel.Legendary;
         protected override string ClassTitle => "ApolloObama";
         protected override CardThemeColor.CardThemeColorType Theme => CardThemeColor.CardThemeColorType.ColdBlue;
         protected override CardInfoStat[] Stats => new CardInfoStat[]

@@ -12,9 +12,9 @@ namespace ObraVel.Cards
         protected override string Title => "G.O.A.T.";
         protected override string Description => "Greatest of all time. The debate is over. Stop bringing up the other guy. [ApolloTheGuy only]";
         /// <summary>
-        /// String-named rarity with a BROH_ prefix; it must be spelled exactly.
+        /// String-named rarity, one of the mod's own.
         /// </summary>
-        protected override string CustomRarity => "BROH_Mythic";
+        protected override string CustomRarity => ObraVel.Mythic;
         protected override string ClassTitle => "ApolloTheGuy";
         protected override CardThemeColor.CardThemeColorType Theme => CardThemeColor.CardThemeColorType.MagicPink;
         protected override CardInfoStat[] Stats => new CardInfoStat[]

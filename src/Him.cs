@@ -9,10 +9,9 @@ namespace ObraVel.Cards
         protected override string Title             { get { return "Him"; } }
         protected override string Description       { get { return "Not a guy. THE guy. There is a difference and you can feel it. [ApolloTheGuy only]"; } }
         /// <summary>
-        /// The rarity is given by name as a string instead of overriding Rarity, so the compiler
-        /// cannot catch a typo.
+        /// The rarity is given by name as a string instead of overriding Rarity.
         /// </summary>
-        protected override string CustomRarity      { get { return "BROH_Epic"; } }
+        protected override string CustomRarity      { get { return ObraVel.Epic; } }
         protected override string ClassTitle        { get { return "ApolloTheGuy"; } }
         protected override CardThemeColor.CardThemeColorType Theme { get { return CardThemeColor.CardThemeColorType.MagicPink; } }
         protected override CardInfoStat[] Stats => new CardInfoStat[] {

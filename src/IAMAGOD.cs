@@ -8,7 +8,7 @@ namespace ObraVel.Cards
     {
         protected override string Title             { get { return "I AM A GOD"; } }
         protected override string Description       { get { return "He finally said it enough times that something upstairs got tired of arguing. [Obravel J(ew). Butler GOD only]"; } }
-        protected override string CustomRarity      { get { return "BROH_GodTier"; } }
+        protected override string CustomRarity      { get { return ObraVel.GodTier; } }
         /// <summary>
         /// The Description tag repeats this ClassTitle. Keep both identical, including punctuation
         /// and spaces.

@@ -9,9 +9,9 @@ namespace ObraVel.Cards
         protected override string Title             { get { return "No Return Fuel"; } }
         protected override string Description       { get { return "They filled the tank halfway and told him not to worry about it. [ApolloKamikaze only]"; } }
         /// <summary>
-        /// The rarity is given by name as a string, so the compiler does not catch a misspelling.
+        /// The rarity is given by name as a string.
         /// </summary>
-        protected override string CustomRarity      { get { return "BROH_Mythic"; } }
+        protected override string CustomRarity      { get { return ObraVel.Mythic; } }
         protected override string ClassTitle        { get { return "ApolloKamikaze"; } }
         protected override CardThemeColor.CardThemeColorType Theme { get { return CardThemeColor.CardThemeColorType.DestructiveRed; } }
         protected override CardInfoStat[] Stats => new CardInfoStat[] {

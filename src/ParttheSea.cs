@@ -8,7 +8,7 @@ namespace ObraVel.Cards
     {
         protected override string Title             { get { return "Part the Sea"; } }
         protected override string Description       { get { return "Everything in front of him moves aside. He takes full credit. [GodsChosenApollo only]"; } }
-        protected override string CustomRarity      { get { return "Legendary"; } }
+        protected override string CustomRarity      { get { return ObraVel.Legendary; } }
         /// <summary>
         /// Must stay identical to the "[GodsChosenApollo only]" tag in Description.
         /// </summary>

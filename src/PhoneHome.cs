@@ -8,7 +8,7 @@ namespace ObraVel.Cards
     {
         protected override string Title             { get { return "Phone Home"; } }
         protected override string Description       { get { return "Somebody finally picked up. They sent him straight back. [ApolloET only]"; } }
-        protected override string CustomRarity      { get { return "BROH_Epic"; } }
+        protected override string CustomRarity      { get { return ObraVel.Epic; } }
         /// <summary>
         /// Must stay identical to the "[ApolloET only]" tag in Description.
         /// </summary>

@@ -8,7 +8,7 @@ namespace ObraVel.Cards
     {
         protected override string Title             { get { return "Post-Nut Clarity"; } }
         protected override string Description       { get { return "For eleven seconds he sees his entire life clearly. Then he reloads. [GoonerBroh only]"; } }
-        protected override string CustomRarity      { get { return "BROH_Epic"; } }
+        protected override string CustomRarity      { get { return ObraVel.Epic; } }
         /// <summary>
         /// Locked to the class whose name equals the GoonerBroh card title.
         /// </summary>

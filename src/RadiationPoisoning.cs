@@ -8,7 +8,7 @@ namespace ObraVel.Cards
     {
         protected override string Title             { get { return "Radiation Poisoning"; } }
         protected override string Description       { get { return "Nine thousand scans later, his bullets pass through blocks and his hair has passed on. [ApolloXray only]"; } }
-        protected override string CustomRarity      { get { return "BROH_Epic"; } }
+        protected override string CustomRarity      { get { return ObraVel.Epic; } }
         /// <summary>
         /// Same ClassTitle as LeadUnderwear, so both depend on this exact spelling.
         /// </summary>

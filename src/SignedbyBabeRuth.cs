@@ -8,7 +8,7 @@ namespace ObraVel.Cards
     {
         protected override string Title             { get { return "Signed by Babe Ruth"; } }
         protected override string Description       { get { return "The real ball. He played catch with it in the dirt, and now it hits like a legend. [ApolloSmalls only]"; } }
-        protected override string CustomRarity      { get { return "BROH_Epic"; } }
+        protected override string CustomRarity      { get { return ObraVel.Epic; } }
         protected override string ClassTitle        { get { return "ApolloSmalls"; } }
         protected override CardThemeColor.CardThemeColorType Theme { get { return CardThemeColor.CardThemeColorType.FirepowerYellow; } }
         protected override CardInfoStat[] Stats => new CardInfoStat[] {

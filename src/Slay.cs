@@ -8,7 +8,7 @@ namespace ObraVel.Cards
     {
         protected override string Title => "Slay";
         protected override string Description => "Hair flip, head tilt, six eliminations. Nobody in the lobby is recovering from this. [ApolloGay only]";
-        protected override string CustomRarity => "BROH_Epic";
+        protected override string CustomRarity => ObraVel.Epic;
         protected override string ClassTitle => "ApolloGay";
         protected override CardThemeColor.CardThemeColorType Theme => CardThemeColor.CardThemeColorType.MagicPink;
         protected override CardInfoStat[] Stats => new CardInfoStat[]
